@@ -439,7 +439,7 @@ namespace Suppliers
             InitializeComponent();
         }
         public Suppliers(LookupGrid _lookup)
-            : base(_lookup as Lookup)
+            : base(_lookup)
         {
             InitializeComponent();
             // Lookup mode keeps the picker grid and sets TypeList so the base can tell it apart
