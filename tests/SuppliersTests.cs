@@ -9,7 +9,7 @@ using Xunit;
 namespace Suppliers.Tests
 {
     /// <summary>
-    /// The list, its search, the editor and the picker through the program's own grids and editor, on the rows that src/suppliers.sql loads.
+    /// The list, its search, the editor and the picker, run through the program's own forms on the rows that src/suppliers.sql loads.
     /// </summary>
     public class SuppliersTests
     {
